@@ -21,7 +21,7 @@ namespace TobiasErichsen.teVirtualMIDI
         [DllImport("libc", SetLastError = true)]
         private static extern int mkfifo(string pathname, uint mode);
 
-        public static void logging(int logging)
+        public static void logging(int logMask)
         {
         }
 
