@@ -59,8 +59,22 @@ namespace Dilta.Tests
 
         internal static void Click(Control control) => Call(control, "OnClick", EventArgs.Empty);
 
-        internal void Mouse(string control, string onEvent, int x = 0, int y = 0, MouseButtons button = MouseButtons.Left) =>
-            Call(Get<object>(control), onEvent, new MouseEventArgs(button, 1, x, y, 0));
+        internal void Mouse(string control, string onEvent, int x = 0, int y = 0) => Mouse(Get<object>(control), onEvent, x, y);
+
+        internal static void Mouse(object target, string onEvent, int x = 0, int y = 0) =>
+            Call(target, onEvent, new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
+
+        /// <summary>
+        /// Drags a window's title bar from (20,10) to (25,12) and releases it, then moves the mouse
+        /// on; the window should end up 5 right and 2 down.
+        /// </summary>
+        internal static void Drag(Control bar)
+        {
+            Mouse(bar, "OnMouseDown", 20, 10);
+            Mouse(bar, "OnMouseMove", 25, 12);
+            Mouse(bar, "OnMouseUp", 25, 12);
+            Mouse(bar, "OnMouseMove", 90, 90);
+        }
 
         /// <summary>Presses and releases a pad, as a mouse click on it does.</summary>
         internal void Pad(int pad)

@@ -89,11 +89,7 @@ namespace Dilta.Tests
             {
                 dialog.Show();
                 Point start = dialog.Location;
-                Control bar = App.Get<Control>(dialog, "panelBorderForm");
-                App.Call(bar, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 20, 10, 0));
-                App.Call(bar, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 1, 25, 12, 0));
-                App.Call(bar, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 25, 12, 0));
-                App.Call(bar, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 90, 90, 0));
+                App.Drag(App.Get<Control>(dialog, "panelBorderForm"));
                 Assert.Equal(new Point(start.X + 5, start.Y + 2), dialog.Location);
             }
         }

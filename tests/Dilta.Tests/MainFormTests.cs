@@ -51,10 +51,7 @@ namespace Dilta.Tests
             using (App app = new App())
             {
                 Point start = app.Form.Location;
-                app.Mouse("panelBorderForm", "OnMouseDown", 20, 10);
-                app.Mouse("panelBorderForm", "OnMouseMove", 25, 12);
-                app.Mouse("panelBorderForm", "OnMouseUp", 25, 12);
-                app.Mouse("panelBorderForm", "OnMouseMove", 90, 90);
+                App.Drag(app.Get<Control>("panelBorderForm"));
                 Assert.Equal(new Point(start.X + 5, start.Y + 2), app.Form.Location);
             }
         }
@@ -68,7 +65,7 @@ namespace Dilta.Tests
                 app.Click("buttonMinimizeForm");
                 Assert.False(app.Form.Visible);
                 Assert.Equal("Dilta", tray.BalloonTipTitle);
-                App.Call(tray, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                App.Mouse(tray, "OnMouseClick");
                 Assert.True(app.Form.Visible);
                 app.Click("buttonMinimizeForm");
                 App.Call(tray, "OnBalloonTipClicked", EventArgs.Empty);
