@@ -146,10 +146,14 @@ namespace DiltaApp
 
         /// <summary>
         /// The sent note is noteNumber + transpose. Pad 2 at its defaults gives 1 + 0*12 + 36 = 37.
-        /// The 2000 duration does not reach the short message.
+        /// The 2000 duration does not reach the short message. A note past MIDI's 0..127 is not sent.
         /// </summary>
         private void PlayMidi(int noteNumber, int velocity)
         {
+            if (noteNumber + transpose < 0 || noteNumber + transpose > 127)
+            {
+                return;
+            }
             NoteOnEvent noteOnEvent = new NoteOnEvent(1,
                                                       1,
                                                       noteNumber + transpose,
@@ -164,6 +168,10 @@ namespace DiltaApp
         /// </summary>
         private void StopMidi(int noteNumber, int velocity)
         {
+            if (noteNumber + transpose < 0 || noteNumber + transpose > 127)
+            {
+                return;
+            }
             NoteOnEvent noteOnEvent = new NoteOnEvent(1,
                                                       1,
                                                       noteNumber + transpose,
@@ -325,7 +333,14 @@ namespace DiltaApp
         private void serialPort_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
         {
             string[] datos = serialPort.ReadLine().Split('-','/');
-            int numeroSonido = Convert.ToInt32(datos[1]);
+            int numeroSonido;
+            // A line without a number in field 1, with a pad index past the six pads or with a knob
+            // value past 0..127, is ignored.
+            if (datos.Length < 2 || !int.TryParse(datos[1], out numeroSonido) || numeroSonido < 0
+                || numeroSonido > ((datos[0] == "0" || datos[0] == "1") ? soundsNotes.Length - 1 : 127))
+            {
+                return;
+            }
 
             if (datos[0] == "0")
             {
@@ -342,9 +357,10 @@ namespace DiltaApp
                 if (numeroSonido != effect1)
                 {
                     effect1 = Convert.ToInt32(numeroSonido);
-                    knobEffect1.Value = effect1;
-                    // Invoke runs the update on the UI thread, since this handler is not on it.
-                    this.Invoke(new MethodInvoker(() => { UpdateKnob1(); }));
+                    // BeginInvoke sets the knob and runs the update on the UI thread, since this
+                    // handler is not on it, without waiting for it: serialPort.Close in
+                    // MainForm_FormClosing waits for this handler.
+                    this.BeginInvoke(new MethodInvoker(() => { knobEffect1.Value = effect1; UpdateKnob1(); }));
                 }
             }
             else if (datos[0] == "3")
@@ -352,8 +368,7 @@ namespace DiltaApp
                 if (numeroSonido != effect2)
                 {
                     effect2 = Convert.ToInt32(numeroSonido);
-                    knobEffect2.Value = effect2;
-                    this.Invoke(new MethodInvoker(() => { UpdateKnob2(); }));
+                    this.BeginInvoke(new MethodInvoker(() => { knobEffect2.Value = effect2; UpdateKnob2(); }));
                 }
             }
             
@@ -409,7 +424,7 @@ namespace DiltaApp
         public void UpdateKnob2()
         {
             ShowInformation("Effect 2: " + knobEffect2.Value);
-            var controlChange = new ControlChangeEvent(0, 1, MidiController.BreathController, Convert.ToInt32(knobEffect2.Value));
+            var controlChange = new ControlChangeEvent(0, 1, MidiController.Modulation, Convert.ToInt32(knobEffect2.Value));
             midiOut.Send(controlChange.GetAsShortMessage());
         }
 
@@ -479,9 +494,9 @@ namespace DiltaApp
             soundsNotesOctaves[3] = 0;
             soundsNotesOctaves[4] = 0;
             soundsNotesOctaves[5] = 0;
-            // Resetting transpose to 36 matches the "3" in the labels below. labelTranspose is not
-            // updated here.
+            // Resetting transpose to 36 matches the "3" in the labels below.
             transpose = 36;
+            labelTranspose.Text = "Octave: " + (transpose / 12).ToString();
 
             buttonSound1.Text = "C3";
             buttonSound2.Text = "C#3";

@@ -1,6 +1,6 @@
-/* Stand-in for CreateRoundRectRgn of Windows' Gdi32.dll, which Mono lacks. Built as
- * libGdi32.so, which Mono loads for "Gdi32.dll". The rounded rectangle is built with libgdiplus,
- * and the GpRegion* is returned as the HRGN: Mono's Region.FromHrgn takes it as it is. */
+/* Stand-in for CreateRoundRectRgn and DeleteObject of Windows' Gdi32.dll, which Mono lacks. Built
+ * as libGdi32.so, which Mono loads for "Gdi32.dll". The rounded rectangle is built with libgdiplus,
+ * and the GpRegion* is returned as the HRGN: Mono's Region.FromHrgn copies it, as Windows does. */
 #include <stddef.h>
 
 typedef void GpPath;
@@ -10,6 +10,7 @@ int GdipAddPathArc(GpPath *path, float x, float y, float width, float height, fl
 int GdipClosePathFigure(GpPath *path);
 int GdipCreateRegionPath(GpPath *path, GpRegion **region);
 int GdipDeletePath(GpPath *path);
+int GdipDeleteRegion(GpRegion *region);
 
 void *CreateRoundRectRgn(int left, int top, int right, int bottom, int width, int height)
 {
@@ -25,4 +26,10 @@ void *CreateRoundRectRgn(int left, int top, int right, int bottom, int width, in
     GdipCreateRegionPath(path, &region);
     GdipDeletePath(path);
     return region;
+}
+
+/* Frees a region that CreateRoundRectRgn made; nonzero on success. */
+int DeleteObject(void *object)
+{
+    return GdipDeleteRegion(object) == 0;
 }

@@ -108,6 +108,7 @@ namespace Dilta.Tests
 
         public void Dispose()
         {
+            Control.CheckForIllegalCrossThreadCalls = false;
             Get<Form>("dialog")?.Dispose();
             if (!Form.IsDisposed) Form.Close();
         }

@@ -1,7 +1,7 @@
 using System.IO;
 using System.IO.Ports;
 using System.Text;
-using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using NAudio.Gui;
 using Xunit;
@@ -31,9 +31,9 @@ namespace Dilta.Tests
                 byte[] bytes = Encoding.ASCII.GetBytes(line + "\n");
                 board.Write(bytes, 0, bytes.Length);
             }
-            Thread reader = new Thread(() => App.Call(app.Form, "serialPort_DataReceived", app.Get<SerialPort>("serialPort"), null));
-            reader.Start();
-            while (!reader.Join(10)) Application.DoEvents();
+            Task reader = Task.Run(() => App.Call(app.Form, "serialPort_DataReceived", app.Get<SerialPort>("serialPort"), null));
+            while (!reader.Wait(10)) Application.DoEvents();
+            Application.DoEvents();
         }
 
         [Fact]
@@ -74,6 +74,11 @@ namespace Dilta.Tests
             using (App app = new App())
             {
                 ConnectBoard(app);
+                // A control touched off the UI thread throws, as it does on Windows under a debugger.
+                Control.CheckForIllegalCrossThreadCalls = true;
+                BoardSends(app, "1-6");
+                BoardSends(app, "1");
+                BoardSends(app, "1-x");
                 BoardSends(app, "1-0");
                 BoardSends(app, "0-0");
                 BoardSends(app, "1-5");
@@ -81,10 +86,12 @@ namespace Dilta.Tests
                 BoardSends(app, "2-5");
                 Assert.Equal(5, app.Get<Pot>("knobEffect1").Value);
                 Assert.Equal("Dilta | Effect 1: 5", app.Title);
+                BoardSends(app, "2-200");
+                Assert.Equal(5, app.Get<Pot>("knobEffect1").Value);
                 BoardSends(app, "2-5");
                 BoardSends(app, "3-6");
                 Assert.Equal(6, app.Get<Pot>("knobEffect2").Value);
-                Assert.Equal("90:24:64:80:24:00:90:29:64:B0:02:05:B0:02:06", App.Midi(15));
+                Assert.Equal("90:24:64:80:24:00:90:29:64:B0:02:05:B0:01:06", App.Midi(15));
             }
         }
     }

@@ -56,7 +56,7 @@ namespace Dilta.Tests
         }
 
         [Fact]
-        public void EffectKnobsSendTheBreathController()
+        public void EffectKnobsSendTheBreathControllerAndTheModulation()
         {
             using (App app = new App())
             {
@@ -65,7 +65,7 @@ namespace Dilta.Tests
                 Assert.Equal("B0:02:00", App.Midi(3));
                 app.Turn("knobEffect2", 150);
                 Assert.Equal("Dilta | Effect 2: 127", app.Title);
-                Assert.Equal("B0:02:00:B0:02:7F", App.Midi(6));
+                Assert.Equal("B0:02:00:B0:01:7F", App.Midi(6));
             }
         }
 
@@ -103,15 +103,19 @@ namespace Dilta.Tests
             using (App app = new App())
             {
                 app.Click("buttonSound2Minus");
+                app.Click("buttonSound3Plus");
                 for (int click = 0; click < 8; click++) app.Click("buttonTransposePlus");
                 Assert.Equal("Octave: 10", app.Get<Label>("labelTranspose").Text);
-                Assert.Equal(new[] { "C10", "C#9", "D10", "D#10", "E10", "F10" }, Labels(app));
+                Assert.Equal(new[] { "C10", "C#9", "D11", "D#10", "E10", "F10" }, Labels(app));
                 app.Pad(1);
+                // D11 and, below, C#-1 are past MIDI's notes 0..127: their pads send nothing.
+                app.Pad(3);
                 for (int click = 0; click < 11; click++) app.Click("buttonTransposeMinus");
                 Assert.Equal("Octave: 0", app.Get<Label>("labelTranspose").Text);
-                Assert.Equal(new[] { "C0", "C#-1", "D0", "D#0", "E0", "F0" }, Labels(app));
+                Assert.Equal(new[] { "C0", "C#-1", "D1", "D#0", "E0", "F0" }, Labels(app));
+                app.Pad(2);
                 app.Click("buttonTransposePlus");
-                Assert.Equal(new[] { "C1", "C#0", "D1", "D#1", "E1", "F1" }, Labels(app));
+                Assert.Equal(new[] { "C1", "C#0", "D2", "D#1", "E1", "F1" }, Labels(app));
                 app.Pad(1);
                 Assert.Equal("90:78:64:80:78:00:90:0C:64:80:0C:00", App.Midi(12));
             }

@@ -25,6 +25,8 @@ namespace DiltaApp.CustomControls
             int nWidthEllipse,
             int nHeightEllipse
         );
+        [DllImport("Gdi32.dll", EntryPoint = "DeleteObject")]
+        private static extern bool DeleteObject(IntPtr hObject);
         private System.ComponentModel.IContainer components = null;
 
         //Contructor
@@ -33,8 +35,10 @@ namespace DiltaApp.CustomControls
             InitializeComponent();
 
             // Uses the size set by InitializeComponent, so it must come after it. Later size
-            // changes keep this outline.
-            this.Region = Region.FromHrgn(CreateRoundRectRgn(0, 0, Width, Height, 25, 25));
+            // changes keep this outline. FromHrgn copies the region, so the handle is deleted.
+            IntPtr region = CreateRoundRectRgn(0, 0, Width, Height, 25, 25);
+            this.Region = Region.FromHrgn(region);
+            DeleteObject(region);
 
             this.Text = title;
             labelTitle.Text = title;
