@@ -356,7 +356,7 @@ namespace DiltaApp
                 // no extra control change.
                 if (numeroSonido != effect1)
                 {
-                    effect1 = Convert.ToInt32(numeroSonido);
+                    effect1 = numeroSonido;
                     // BeginInvoke sets the knob and runs the update on the UI thread, since this
                     // handler is not on it, without waiting for it: serialPort.Close in
                     // MainForm_FormClosing waits for this handler.
@@ -367,7 +367,7 @@ namespace DiltaApp
             {
                 if (numeroSonido != effect2)
                 {
-                    effect2 = Convert.ToInt32(numeroSonido);
+                    effect2 = numeroSonido;
                     this.BeginInvoke(new MethodInvoker(() => { knobEffect2.Value = effect2; UpdateKnob2(); }));
                 }
             }
